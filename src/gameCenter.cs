@@ -6,4 +6,5 @@ public class gameCenter : MonoBehaviour
 {
 	public string iosLeaderBoardID;
 	public static gameCenter Static;
+	void Awake() { Static = this; }
 }
